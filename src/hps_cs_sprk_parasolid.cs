@@ -3,7 +3,7 @@ namespace HPS {
   using System.Runtime.InteropServices;
 
   internal class HPS_pinvoke_hps_sprk_parasolid {
-    public HPS_pinvoke_hps_sprk_parasolid() {
+    static HPS_pinvoke_hps_sprk_parasolid() {
     }
     internal const string HPSDLL = "hps_sprk_parasolid";
     protected static HPSExceptionHelper hpsExceptionHelper = new HPSExceptionHelper();
@@ -182,7 +182,7 @@ namespace HPS {
     public static extern IntPtr HPS_Parasolid_FacetTessellationKit_FacetTessellationKit_1(HandleRef in_kit);
 
     [DllImport(HPSDLL, EntryPoint="CSharp_HPS_Parasolid_FacetTessellationKit_ObjectType", CharSet=CharSet.Unicode)]
-    public static extern global::System.Type HPS_Parasolid_FacetTessellationKit_ObjectType(HandleRef obj);
+    public static extern HPS.Type HPS_Parasolid_FacetTessellationKit_ObjectType(HandleRef obj);
 
     [DllImport(HPSDLL, EntryPoint="CSharp_HPS_Parasolid_FacetTessellationKit_GetDefault", CharSet=CharSet.Unicode)]
     public static extern IntPtr HPS_Parasolid_FacetTessellationKit_GetDefault();
@@ -461,7 +461,7 @@ namespace HPS {
     public static extern IntPtr HPS_Parasolid_LineTessellationKit_LineTessellationKit_1(HandleRef in_kit);
 
     [DllImport(HPSDLL, EntryPoint="CSharp_HPS_Parasolid_LineTessellationKit_ObjectType", CharSet=CharSet.Unicode)]
-    public static extern global::System.Type HPS_Parasolid_LineTessellationKit_ObjectType(HandleRef obj);
+    public static extern HPS.Type HPS_Parasolid_LineTessellationKit_ObjectType(HandleRef obj);
 
     [DllImport(HPSDLL, EntryPoint="CSharp_HPS_Parasolid_LineTessellationKit_GetDefault", CharSet=CharSet.Unicode)]
     public static extern IntPtr HPS_Parasolid_LineTessellationKit_GetDefault();
@@ -760,7 +760,7 @@ namespace HPS {
     public static extern IntPtr HPS_Parasolid_Component_Component_2(HandleRef in_that);
 
     [DllImport(HPSDLL, EntryPoint="CSharp_HPS_Parasolid_Component_ObjectType", CharSet=CharSet.Unicode)]
-    public static extern global::System.Type HPS_Parasolid_Component_ObjectType(HandleRef obj);
+    public static extern HPS.Type HPS_Parasolid_Component_ObjectType(HandleRef obj);
 
     [DllImport(HPSDLL, EntryPoint="CSharp_HPS_Parasolid_Component_GetParasolidEntity", CharSet=CharSet.Unicode)]
     public static extern int HPS_Parasolid_Component_GetParasolidEntity(HandleRef obj);
@@ -784,7 +784,7 @@ namespace HPS {
     public static extern IntPtr HPS_Parasolid_CADModel_CADModel_3(HandleRef in_that);
 
     [DllImport(HPSDLL, EntryPoint="CSharp_HPS_Parasolid_CADModel_ObjectType", CharSet=CharSet.Unicode)]
-    public static extern global::System.Type HPS_Parasolid_CADModel_ObjectType(HandleRef obj);
+    public static extern HPS.Type HPS_Parasolid_CADModel_ObjectType(HandleRef obj);
 
     [DllImport(HPSDLL, EntryPoint="CSharp_HPS_Parasolid_CADModel_GetComponentFromEntity", CharSet=CharSet.Unicode)]
     public static extern IntPtr HPS_Parasolid_CADModel_GetComponentFromEntity(HandleRef obj, int in_entity);
@@ -826,7 +826,7 @@ namespace HPS {
     public static extern IntPtr HPS_Parasolid_ImportNotifier_ImportNotifier_2(HandleRef in_that);
 
     [DllImport(HPSDLL, EntryPoint="CSharp_HPS_Parasolid_ImportNotifier_ObjectType", CharSet=CharSet.Unicode)]
-    public static extern global::System.Type HPS_Parasolid_ImportNotifier_ObjectType(HandleRef obj);
+    public static extern HPS.Type HPS_Parasolid_ImportNotifier_ObjectType(HandleRef obj);
 
     [DllImport(HPSDLL, EntryPoint="CSharp_HPS_Parasolid_ImportNotifier_Assign", CharSet=CharSet.Unicode)]
     public static extern void HPS_Parasolid_ImportNotifier_Assign(HandleRef obj, HandleRef in_that);
@@ -850,7 +850,7 @@ namespace HPS {
     public static extern IntPtr HPS_Parasolid_ImportOptionsKit_ImportOptionsKit_1(HandleRef in_kit);
 
     [DllImport(HPSDLL, EntryPoint="CSharp_HPS_Parasolid_ImportOptionsKit_ObjectType", CharSet=CharSet.Unicode)]
-    public static extern global::System.Type HPS_Parasolid_ImportOptionsKit_ObjectType(HandleRef obj);
+    public static extern HPS.Type HPS_Parasolid_ImportOptionsKit_ObjectType(HandleRef obj);
 
     [DllImport(HPSDLL, EntryPoint="CSharp_HPS_Parasolid_ImportOptionsKit_GetDefault", CharSet=CharSet.Unicode)]
     public static extern IntPtr HPS_Parasolid_ImportOptionsKit_GetDefault();
@@ -942,7 +942,7 @@ namespace HPS {
     public static extern IntPtr HPS_Parasolid_ExportOptionsKit_ExportOptionsKit_1(HandleRef in_kit);
 
     [DllImport(HPSDLL, EntryPoint="CSharp_HPS_Parasolid_ExportOptionsKit_ObjectType", CharSet=CharSet.Unicode)]
-    public static extern global::System.Type HPS_Parasolid_ExportOptionsKit_ObjectType(HandleRef obj);
+    public static extern HPS.Type HPS_Parasolid_ExportOptionsKit_ObjectType(HandleRef obj);
 
     [DllImport(HPSDLL, EntryPoint="CSharp_HPS_Parasolid_ExportOptionsKit_GetDefault", CharSet=CharSet.Unicode)]
     public static extern IntPtr HPS_Parasolid_ExportOptionsKit_GetDefault();

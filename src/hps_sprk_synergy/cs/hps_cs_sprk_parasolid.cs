@@ -613,7 +613,7 @@ namespace HPS {
         System.IntPtr tempout_ignored_loops;
         o = HPS.HPS_pinvoke_hps_sprk_parasolid.HPS_Parasolid_FacetTessellationKit_ShowIgnoredLoops(cptr, out tempout_ignored_loops);
         if (HPS.HPS_pinvoke_hps_sprk_parasolid.HPSPendingException.Pending) throw HPS.HPS_pinvoke_hps_sprk_parasolid.HPSPendingException.Get();
-        HPS.IntArray temp_out_ignored_loops = new HPS.IntArray(tempout_ignored_loops, true);
+        HPS.PSIntArray temp_out_ignored_loops = new HPS.PSIntArray(tempout_ignored_loops, true);
         temp_out_ignored_loops.ShowArray(out out_ignored_loops);
         temp_out_ignored_loops.Dispose();
         return o;
@@ -657,10 +657,10 @@ namespace HPS {
         HPS.ToleranceArray temp_out_tolerance_array = new HPS.ToleranceArray(tempout_tolerance_array, true);
         temp_out_tolerance_array.ShowArray(out out_tolerance_array);
         temp_out_tolerance_array.Dispose();
-        HPS.IntArray temp_out_topology_array = new HPS.IntArray(tempout_topology_array, true);
+        HPS.PSIntArray temp_out_topology_array = new HPS.PSIntArray(tempout_topology_array, true);
         temp_out_topology_array.ShowArray(out out_topology_array);
         temp_out_topology_array.Dispose();
-        HPS.IntArray temp_out_tolerance_for_tolopoly = new HPS.IntArray(tempout_tolerance_for_tolopoly, true);
+        HPS.PSIntArray temp_out_tolerance_for_tolopoly = new HPS.PSIntArray(tempout_tolerance_for_tolopoly, true);
         temp_out_tolerance_for_tolopoly.ShowArray(out out_tolerance_for_tolopoly);
         temp_out_tolerance_for_tolopoly.Dispose();
         return o;
@@ -1277,7 +1277,7 @@ namespace HPS {
         System.IntPtr tempout_suppressed_indices;
         o = HPS.HPS_pinvoke_hps_sprk_parasolid.HPS_Parasolid_LineTessellationKit_ShowVisibilityEvaluation(cptr, out out_visibility, out out_draw_invisible, out out_drafting, out out_self_hidden, out tempout_suppressed_indices);
         if (HPS.HPS_pinvoke_hps_sprk_parasolid.HPSPendingException.Pending) throw HPS.HPS_pinvoke_hps_sprk_parasolid.HPSPendingException.Get();
-        HPS.IntArray temp_out_suppressed_indices = new HPS.IntArray(tempout_suppressed_indices, true);
+        HPS.PSIntArray temp_out_suppressed_indices = new HPS.PSIntArray(tempout_suppressed_indices, true);
         temp_out_suppressed_indices.ShowArray(out out_suppressed_indices);
         temp_out_suppressed_indices.Dispose();
         return o;
@@ -1341,7 +1341,7 @@ namespace HPS {
         System.IntPtr tempout_force_transparent;
         o = HPS.HPS_pinvoke_hps_sprk_parasolid.HPS_Parasolid_LineTessellationKit_ShowTransparentBodies(cptr, out out_allow_transparency, out out_transparent_hide, out tempout_force_transparent);
         if (HPS.HPS_pinvoke_hps_sprk_parasolid.HPSPendingException.Pending) throw HPS.HPS_pinvoke_hps_sprk_parasolid.HPSPendingException.Get();
-        HPS.IntArray temp_out_force_transparent = new HPS.IntArray(tempout_force_transparent, true);
+        HPS.PSIntArray temp_out_force_transparent = new HPS.PSIntArray(tempout_force_transparent, true);
         temp_out_force_transparent.ShowArray(out out_force_transparent);
         temp_out_force_transparent.Dispose();
         return o;
@@ -1358,10 +1358,10 @@ namespace HPS {
         System.IntPtr tempout_indices_one, tempout_indices_two;
         o = HPS.HPS_pinvoke_hps_sprk_parasolid.HPS_Parasolid_LineTessellationKit_ShowOverlappingBehavior(cptr, out out_overlapping_behavior, out tempout_indices_one, out tempout_indices_two);
         if (HPS.HPS_pinvoke_hps_sprk_parasolid.HPSPendingException.Pending) throw HPS.HPS_pinvoke_hps_sprk_parasolid.HPSPendingException.Get();
-        HPS.IntArray temp_out_indices_one = new HPS.IntArray(tempout_indices_one, true);
+        HPS.PSIntArray temp_out_indices_one = new HPS.PSIntArray(tempout_indices_one, true);
         temp_out_indices_one.ShowArray(out out_indices_one);
         temp_out_indices_one.Dispose();
-        HPS.IntArray temp_out_indices_two = new HPS.IntArray(tempout_indices_two, true);
+        HPS.PSIntArray temp_out_indices_two = new HPS.PSIntArray(tempout_indices_two, true);
         temp_out_indices_two.ShowArray(out out_indices_two);
         temp_out_indices_two.Dispose();
         return o;

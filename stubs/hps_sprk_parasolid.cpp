@@ -311,3 +311,209 @@ EXPORT RBOOL CSharp_HPS_Parasolid_FacetTessellationKit_ShowNormals(FacetKit* k, 
 EXPORT RBOOL CSharp_HPS_Parasolid_FacetTessellationKit_ShowParameters(FacetKit* k, BOOL* out_parameters) { return show(k->parameters, out_parameters); }
 EXPORT RBOOL CSharp_HPS_Parasolid_FacetTessellationKit_ShowEdges(FacetKit* k, BOOL* out_edges) { return show(k->edges, out_edges); }
 EXPORT RBOOL CSharp_HPS_Parasolid_FacetTessellationKit_ShowStrips(FacetKit* k, BOOL* out_strips, int* out_max_facets_per_strip, BOOL* out_split_strips) { return show(k->strips, out_strips, out_max_facets_per_strip, out_split_strips); }
+
+// ---- LineTessellationKit
+
+struct LineKit {
+  Opt<BOOL, BOOL> edges, silhouette_edges;
+  Opt<int, double, DPoint, DVector> planar_hatching;
+  Opt<int, double, double, double, double, double, double> radial_hatching;
+  Opt<int, double, double, double, double> parametric_hatching;
+  Opt<int, double> unfixed_blends;
+  Opt<int, BOOL, BOOL, BOOL, Ints> visibility_evaluation;
+  Opt<int, double> smooth_edges;
+  Opt<int> regional_data, hierarchical_output, bcurve_rendering_method;
+  Opt<BOOL, BOOL, BOOL, std::vector<Viewport>> viewports;
+  Opt<double, double, double> chord_tolerance;
+  Opt<BOOL, int, double> ignore_criteria;
+  Opt<BOOL, uint64_t> memory_limit;
+  Opt<BOOL, BOOL, Ints> transparent_bodies;
+  Opt<BOOL> missing_geometry_failure;
+  Opt<int, Ints, Ints> overlapping_behavior;
+  bool operator==(const LineKit&) const = default;
+};
+
+static const LineKit LD = [] {
+  LineKit d;
+  d.edges.emplace(1, 0);
+  d.silhouette_edges.emplace(1, 0);
+  d.planar_hatching.emplace(0, 0.0, DPoint{0, 0, 0}, DVector{0, 0, 1});
+  d.radial_hatching.emplace(0, 0.0, 0.0, 0.0, 0.0, 0.0, 0.0);
+  d.parametric_hatching.emplace(0, 0.0, 0.0, 0.0, 0.0);
+  d.unfixed_blends.emplace(0, 0.0);
+  d.visibility_evaluation.emplace(0, 0, 0, 0, Ints());
+  d.smooth_edges.emplace(0, 0.0);
+  d.regional_data.emplace(0);
+  d.hierarchical_output.emplace(0);
+  d.bcurve_rendering_method.emplace(0);
+  d.viewports.emplace(0, 0, 0, std::vector<Viewport>());
+  d.chord_tolerance.emplace(0.0, 0.0, 0.0);
+  d.ignore_criteria.emplace(0, 0, 0.0);
+  d.memory_limit.emplace(0, 0);
+  d.transparent_bodies.emplace(0, 0, Ints());
+  d.missing_geometry_failure.emplace(0);
+  d.overlapping_behavior.emplace(0, Ints(), Ints());
+  return d;
+}();
+
+KIT(LineTessellationKit, LineKit, LD)
+
+EXPORT void CSharp_HPS_Parasolid_LineTessellationKit_SetEdges(LineKit* k, BOOL in_draw_edges, BOOL in_internal_edges) { set(k->edges, LD.edges, in_draw_edges, in_internal_edges); }
+EXPORT void CSharp_HPS_Parasolid_LineTessellationKit_SetSilhouetteEdges(LineKit* k, BOOL in_draw_silhouette_edges, BOOL in_draw_circles_as_arcs) { set(k->silhouette_edges, LD.silhouette_edges, in_draw_silhouette_edges, in_draw_circles_as_arcs); }
+EXPORT void CSharp_HPS_Parasolid_LineTessellationKit_SetPlanarHatching_0(LineKit* k, int in_planar_haching, double in_planar_spacing, const DPoint* in_point_through, const DVector* in_direction) { set(k->planar_hatching, LD.planar_hatching, in_planar_haching, in_planar_spacing, *in_point_through, *in_direction); }
+EXPORT void CSharp_HPS_Parasolid_LineTessellationKit_SetPlanarHatching_1(LineKit* k, int in_planar_haching, double in_planar_spacing, const DPoint* in_point_through) { set(k->planar_hatching, LD.planar_hatching, in_planar_haching, in_planar_spacing, *in_point_through); }
+EXPORT void CSharp_HPS_Parasolid_LineTessellationKit_SetPlanarHatching_2(LineKit* k, int in_planar_haching, double in_planar_spacing) { set(k->planar_hatching, LD.planar_hatching, in_planar_haching, in_planar_spacing); }
+EXPORT void CSharp_HPS_Parasolid_LineTessellationKit_SetPlanarHatching_3(LineKit* k, int in_planar_haching) { set(k->planar_hatching, LD.planar_hatching, in_planar_haching); }
+EXPORT void CSharp_HPS_Parasolid_LineTessellationKit_SetRadialHatching_0(LineKit* k, int in_radial_hatching, double in_around, double in_around_start, double in_along, double in_along_start, double in_about, double in_about_start) { set(k->radial_hatching, LD.radial_hatching, in_radial_hatching, in_around, in_around_start, in_along, in_along_start, in_about, in_about_start); }
+EXPORT void CSharp_HPS_Parasolid_LineTessellationKit_SetRadialHatching_1(LineKit* k, int in_radial_hatching, double in_around, double in_around_start, double in_along, double in_along_start, double in_about) { set(k->radial_hatching, LD.radial_hatching, in_radial_hatching, in_around, in_around_start, in_along, in_along_start, in_about); }
+EXPORT void CSharp_HPS_Parasolid_LineTessellationKit_SetRadialHatching_2(LineKit* k, int in_radial_hatching, double in_around, double in_around_start, double in_along, double in_along_start) { set(k->radial_hatching, LD.radial_hatching, in_radial_hatching, in_around, in_around_start, in_along, in_along_start); }
+EXPORT void CSharp_HPS_Parasolid_LineTessellationKit_SetRadialHatching_3(LineKit* k, int in_radial_hatching, double in_around, double in_around_start, double in_along) { set(k->radial_hatching, LD.radial_hatching, in_radial_hatching, in_around, in_around_start, in_along); }
+EXPORT void CSharp_HPS_Parasolid_LineTessellationKit_SetRadialHatching_4(LineKit* k, int in_radial_hatching, double in_around, double in_around_start) { set(k->radial_hatching, LD.radial_hatching, in_radial_hatching, in_around, in_around_start); }
+EXPORT void CSharp_HPS_Parasolid_LineTessellationKit_SetRadialHatching_5(LineKit* k, int in_radial_hatching, double in_around) { set(k->radial_hatching, LD.radial_hatching, in_radial_hatching, in_around); }
+EXPORT void CSharp_HPS_Parasolid_LineTessellationKit_SetRadialHatching_6(LineKit* k, int in_radial_hatching) { set(k->radial_hatching, LD.radial_hatching, in_radial_hatching); }
+EXPORT void CSharp_HPS_Parasolid_LineTessellationKit_SetParametricHatching_0(LineKit* k, int in_parametric_hatching, double in_u, double in_u_start, double in_v, double in_v_start) { set(k->parametric_hatching, LD.parametric_hatching, in_parametric_hatching, in_u, in_u_start, in_v, in_v_start); }
+EXPORT void CSharp_HPS_Parasolid_LineTessellationKit_SetParametricHatching_1(LineKit* k, int in_parametric_hatching, double in_u, double in_u_start, double in_v) { set(k->parametric_hatching, LD.parametric_hatching, in_parametric_hatching, in_u, in_u_start, in_v); }
+EXPORT void CSharp_HPS_Parasolid_LineTessellationKit_SetParametricHatching_2(LineKit* k, int in_parametric_hatching, double in_u, double in_u_start) { set(k->parametric_hatching, LD.parametric_hatching, in_parametric_hatching, in_u, in_u_start); }
+EXPORT void CSharp_HPS_Parasolid_LineTessellationKit_SetParametricHatching_3(LineKit* k, int in_parametric_hatching, double in_u) { set(k->parametric_hatching, LD.parametric_hatching, in_parametric_hatching, in_u); }
+EXPORT void CSharp_HPS_Parasolid_LineTessellationKit_SetParametricHatching_4(LineKit* k, int in_parametric_hatching) { set(k->parametric_hatching, LD.parametric_hatching, in_parametric_hatching); }
+EXPORT void CSharp_HPS_Parasolid_LineTessellationKit_SetUnfixedBlends_0(LineKit* k, int in_unfixed_blends, double in_spacing) { set(k->unfixed_blends, LD.unfixed_blends, in_unfixed_blends, in_spacing); }
+EXPORT void CSharp_HPS_Parasolid_LineTessellationKit_SetUnfixedBlends_1(LineKit* k, int in_unfixed_blends) { set(k->unfixed_blends, LD.unfixed_blends, in_unfixed_blends); }
+EXPORT void CSharp_HPS_Parasolid_LineTessellationKit_SetVisibilityEvaluation_0(LineKit* k, int in_visibility, BOOL in_draw_invisible, BOOL in_drafting, BOOL in_self_hidden, const int* in_suppressed_indices, int in_suppressed_indices_length) { set(k->visibility_evaluation, LD.visibility_evaluation, in_visibility, in_draw_invisible, in_drafting, in_self_hidden, items(in_suppressed_indices, in_suppressed_indices_length)); }
+EXPORT void CSharp_HPS_Parasolid_LineTessellationKit_SetVisibilityEvaluation_1(LineKit* k, int in_visibility, BOOL in_draw_invisible, BOOL in_drafting, BOOL in_self_hidden) { set(k->visibility_evaluation, LD.visibility_evaluation, in_visibility, in_draw_invisible, in_drafting, in_self_hidden); }
+EXPORT void CSharp_HPS_Parasolid_LineTessellationKit_SetVisibilityEvaluation_2(LineKit* k, int in_visibility, BOOL in_draw_invisible, BOOL in_drafting) { set(k->visibility_evaluation, LD.visibility_evaluation, in_visibility, in_draw_invisible, in_drafting); }
+EXPORT void CSharp_HPS_Parasolid_LineTessellationKit_SetVisibilityEvaluation_3(LineKit* k, int in_visibility, BOOL in_draw_invisible) { set(k->visibility_evaluation, LD.visibility_evaluation, in_visibility, in_draw_invisible); }
+EXPORT void CSharp_HPS_Parasolid_LineTessellationKit_SetVisibilityEvaluation_4(LineKit* k, int in_visibility) { set(k->visibility_evaluation, LD.visibility_evaluation, in_visibility); }
+EXPORT void CSharp_HPS_Parasolid_LineTessellationKit_SetSmoothEdges_0(LineKit* k, int in_smooth, double in_tolerance) { set(k->smooth_edges, LD.smooth_edges, in_smooth, in_tolerance); }
+EXPORT void CSharp_HPS_Parasolid_LineTessellationKit_SetSmoothEdges_1(LineKit* k, int in_smooth) { set(k->smooth_edges, LD.smooth_edges, in_smooth); }
+EXPORT void CSharp_HPS_Parasolid_LineTessellationKit_SetRegionalData(LineKit* k, int in_region) { set(k->regional_data, LD.regional_data, in_region); }
+EXPORT void CSharp_HPS_Parasolid_LineTessellationKit_SetHierarchicalOutput(LineKit* k, int in_hierarchical_output) { set(k->hierarchical_output, LD.hierarchical_output, in_hierarchical_output); }
+EXPORT void CSharp_HPS_Parasolid_LineTessellationKit_SetBCurveRenderingMethod(LineKit* k, int in_bcurve_rendering_method) { set(k->bcurve_rendering_method, LD.bcurve_rendering_method, in_bcurve_rendering_method); }
+EXPORT void CSharp_HPS_Parasolid_LineTessellationKit_SetViewports_0(LineKit* k, BOOL in_use_viewports, BOOL in_is_3d, BOOL viewport_clipping, Viewport* const* in_viewports, int in_viewports_count) { guard([&] { set(k->viewports, LD.viewports, in_use_viewports, in_is_3d, viewport_clipping, items(in_viewports, in_viewports_count)); }); }
+EXPORT void CSharp_HPS_Parasolid_LineTessellationKit_SetViewports_1(LineKit* k, BOOL in_use_viewports, BOOL in_is_3d, BOOL viewport_clipping) { set(k->viewports, LD.viewports, in_use_viewports, in_is_3d, viewport_clipping); }
+EXPORT void CSharp_HPS_Parasolid_LineTessellationKit_SetViewports_2(LineKit* k, BOOL in_use_viewports, BOOL in_is_3d) { set(k->viewports, LD.viewports, in_use_viewports, in_is_3d); }
+EXPORT void CSharp_HPS_Parasolid_LineTessellationKit_SetViewports_3(LineKit* k, BOOL in_use_viewports) { set(k->viewports, LD.viewports, in_use_viewports); }
+EXPORT void CSharp_HPS_Parasolid_LineTessellationKit_SetChordTolerance(LineKit* k, double in_chord_tolerance, double in_maximum_chord_length, double in_maximum_chord_angle) { set(k->chord_tolerance, LD.chord_tolerance, in_chord_tolerance, in_maximum_chord_length, in_maximum_chord_angle); }
+EXPORT void CSharp_HPS_Parasolid_LineTessellationKit_SetIgnoreCriteria_0(LineKit* k, BOOL in_ignore, int in_ignore_criteria, double in_minimum_value) { set(k->ignore_criteria, LD.ignore_criteria, in_ignore, in_ignore_criteria, in_minimum_value); }
+EXPORT void CSharp_HPS_Parasolid_LineTessellationKit_SetIgnoreCriteria_1(LineKit* k, BOOL in_ignore, int in_ignore_criteria) { set(k->ignore_criteria, LD.ignore_criteria, in_ignore, in_ignore_criteria); }
+EXPORT void CSharp_HPS_Parasolid_LineTessellationKit_SetIgnoreCriteria_2(LineKit* k, BOOL in_ignore) { set(k->ignore_criteria, LD.ignore_criteria, in_ignore); }
+EXPORT void CSharp_HPS_Parasolid_LineTessellationKit_SetMemoryLimit_0(LineKit* k, BOOL in_use_memory_limit, uint64_t in_limit) { set(k->memory_limit, LD.memory_limit, in_use_memory_limit, in_limit); }
+EXPORT void CSharp_HPS_Parasolid_LineTessellationKit_SetMemoryLimit_1(LineKit* k, BOOL in_use_memory_limit) { set(k->memory_limit, LD.memory_limit, in_use_memory_limit); }
+EXPORT void CSharp_HPS_Parasolid_LineTessellationKit_SetTransparentBodies_0(LineKit* k, BOOL in_allow_transparency, BOOL in_transparent_hide, const int* in_transparent_bodies, int in_transparent_bodies_length) { set(k->transparent_bodies, LD.transparent_bodies, in_allow_transparency, in_transparent_hide, items(in_transparent_bodies, in_transparent_bodies_length)); }
+EXPORT void CSharp_HPS_Parasolid_LineTessellationKit_SetTransparentBodies_1(LineKit* k, BOOL in_allow_transparency, BOOL in_transparent_hide) { set(k->transparent_bodies, LD.transparent_bodies, in_allow_transparency, in_transparent_hide); }
+EXPORT void CSharp_HPS_Parasolid_LineTessellationKit_SetMissingGeometryFailure(LineKit* k, BOOL in_fail_on_missing_geometry) { set(k->missing_geometry_failure, LD.missing_geometry_failure, in_fail_on_missing_geometry); }
+
+EXPORT void CSharp_HPS_Parasolid_LineTessellationKit_SetOverlappingBehavior_0(LineKit* k, int in_overlapping_behavior, const int* in_indices_one, int in_indices_one_length, const int* in_indices_two, int in_indices_two_length) {
+  guard([&] {
+    if (in_indices_one_length != in_indices_two_length)
+      raise(InvalidSpecification, "The two index lists of the overlapping behavior differ in length.");
+    set(k->overlapping_behavior, LD.overlapping_behavior, in_overlapping_behavior, items(in_indices_one, in_indices_one_length), items(in_indices_two, in_indices_two_length));
+  });
+}
+
+EXPORT void CSharp_HPS_Parasolid_LineTessellationKit_SetOverlappingBehavior_1(LineKit* k, int in_overlapping_behavior, const int* in_indices_one, int in_indices_one_length) { set(k->overlapping_behavior, LD.overlapping_behavior, in_overlapping_behavior, items(in_indices_one, in_indices_one_length)); }
+EXPORT void CSharp_HPS_Parasolid_LineTessellationKit_SetOverlappingBehavior_2(LineKit* k, int in_overlapping_behavior) { set(k->overlapping_behavior, LD.overlapping_behavior, in_overlapping_behavior); }
+
+EXPORT void CSharp_HPS_Parasolid_LineTessellationKit_UnsetEdges(LineKit* k) { k->edges.reset(); }
+EXPORT void CSharp_HPS_Parasolid_LineTessellationKit_UnsetSilhouetteEdges(LineKit* k) { k->silhouette_edges.reset(); }
+EXPORT void CSharp_HPS_Parasolid_LineTessellationKit_UnsetPlanarHatching(LineKit* k) { k->planar_hatching.reset(); }
+EXPORT void CSharp_HPS_Parasolid_LineTessellationKit_UnsetRadialHatching(LineKit* k) { k->radial_hatching.reset(); }
+EXPORT void CSharp_HPS_Parasolid_LineTessellationKit_UnsetParametericHatching(LineKit* k) { k->parametric_hatching.reset(); }
+EXPORT void CSharp_HPS_Parasolid_LineTessellationKit_UnsetUnfixedBlends(LineKit* k) { k->unfixed_blends.reset(); }
+EXPORT void CSharp_HPS_Parasolid_LineTessellationKit_UnsetVisibilityEvaluation(LineKit* k) { k->visibility_evaluation.reset(); }
+EXPORT void CSharp_HPS_Parasolid_LineTessellationKit_UnsetSmoothEdges(LineKit* k) { k->smooth_edges.reset(); }
+EXPORT void CSharp_HPS_Parasolid_LineTessellationKit_UnsetRegionalData(LineKit* k) { k->regional_data.reset(); }
+EXPORT void CSharp_HPS_Parasolid_LineTessellationKit_UnsetHierarchicalOutput(LineKit* k) { k->hierarchical_output.reset(); }
+EXPORT void CSharp_HPS_Parasolid_LineTessellationKit_UnsetBCurveRenderingMethod(LineKit* k) { k->bcurve_rendering_method.reset(); }
+EXPORT void CSharp_HPS_Parasolid_LineTessellationKit_UnsetViewports(LineKit* k) { k->viewports.reset(); }
+EXPORT void CSharp_HPS_Parasolid_LineTessellationKit_UnsetChordTolerance(LineKit* k) { k->chord_tolerance.reset(); }
+EXPORT void CSharp_HPS_Parasolid_LineTessellationKit_UnsetIgnoreCriteria(LineKit* k) { k->ignore_criteria.reset(); }
+EXPORT void CSharp_HPS_Parasolid_LineTessellationKit_UnsetMemoryLimit(LineKit* k) { k->memory_limit.reset(); }
+EXPORT void CSharp_HPS_Parasolid_LineTessellationKit_UnsetTransparentBodies(LineKit* k) { k->transparent_bodies.reset(); }
+EXPORT void CSharp_HPS_Parasolid_LineTessellationKit_UnsetMissingGeometryFailure(LineKit* k) { k->missing_geometry_failure.reset(); }
+EXPORT void CSharp_HPS_Parasolid_LineTessellationKit_UnsetOverlappingBehavior(LineKit* k) { k->overlapping_behavior.reset(); }
+
+EXPORT RBOOL CSharp_HPS_Parasolid_LineTessellationKit_ShowEdges(LineKit* k, BOOL* out_draw_edges, BOOL* out_internal_edges) { return show(k->edges, out_draw_edges, out_internal_edges); }
+EXPORT RBOOL CSharp_HPS_Parasolid_LineTessellationKit_ShowSilhouetteEdges(LineKit* k, BOOL* out_draw_silhouette_edges, BOOL* out_draw_circles_as_arcs) { return show(k->silhouette_edges, out_draw_silhouette_edges, out_draw_circles_as_arcs); }
+EXPORT RBOOL CSharp_HPS_Parasolid_LineTessellationKit_ShowPlanarHatching(LineKit* k, int* out_planar_haching, double* out_planar_spacing, DPoint* out_point_through, DVector* out_direction) { return show(k->planar_hatching, out_planar_haching, out_planar_spacing, out_point_through, out_direction); }
+EXPORT RBOOL CSharp_HPS_Parasolid_LineTessellationKit_ShowRadialHatching(LineKit* k, int* out_radial_hatching, double* out_around, double* out_around_start, double* out_along, double* out_along_start, double* out_about, double* out_about_start) { return show(k->radial_hatching, out_radial_hatching, out_around, out_around_start, out_along, out_along_start, out_about, out_about_start); }
+EXPORT RBOOL CSharp_HPS_Parasolid_LineTessellationKit_ShowParametericHatching(LineKit* k, int* out_parametric_hatching, double* out_u, double* out_u_start, double* out_v, double* out_v_start) { return show(k->parametric_hatching, out_parametric_hatching, out_u, out_u_start, out_v, out_v_start); }
+EXPORT RBOOL CSharp_HPS_Parasolid_LineTessellationKit_ShowUnfixedBlends(LineKit* k, int* out_unfixed_blends, double* out_spacing) { return show(k->unfixed_blends, out_unfixed_blends, out_spacing); }
+EXPORT RBOOL CSharp_HPS_Parasolid_LineTessellationKit_ShowVisibilityEvaluation(LineKit* k, int* out_visibility, BOOL* out_draw_invisible, BOOL* out_drafting, BOOL* out_self_hidden, Array<int>** out_suppressed_indices) { return show(k->visibility_evaluation, out_visibility, out_draw_invisible, out_drafting, out_self_hidden, out_suppressed_indices); }
+EXPORT RBOOL CSharp_HPS_Parasolid_LineTessellationKit_ShowSmoothEdges(LineKit* k, int* out_smooth, double* out_tolerance) { return show(k->smooth_edges, out_smooth, out_tolerance); }
+EXPORT RBOOL CSharp_HPS_Parasolid_LineTessellationKit_ShowRegionalData(LineKit* k, int* out_region) { return show(k->regional_data, out_region); }
+EXPORT RBOOL CSharp_HPS_Parasolid_LineTessellationKit_ShowHierarchicalOutput(LineKit* k, int* out_hierarchical_output) { return show(k->hierarchical_output, out_hierarchical_output); }
+EXPORT RBOOL CSharp_HPS_Parasolid_LineTessellationKit_ShowBCurveRenderingMethod(LineKit* k, int* out_bcurve_rendering_method) { return show(k->bcurve_rendering_method, out_bcurve_rendering_method); }
+EXPORT RBOOL CSharp_HPS_Parasolid_LineTessellationKit_ShowViewports(LineKit* k, BOOL* out_use_viewports, BOOL* out_is_3d, BOOL* out_viewport_clipping, Array<Viewport>** out_viewports) { return show(k->viewports, out_use_viewports, out_is_3d, out_viewport_clipping, out_viewports); }
+EXPORT RBOOL CSharp_HPS_Parasolid_LineTessellationKit_ShowChordTolerance(LineKit* k, double* out_chord_tolerance, double* out_maximum_chord_length, double* out_maximum_chord_angle) { return show(k->chord_tolerance, out_chord_tolerance, out_maximum_chord_length, out_maximum_chord_angle); }
+EXPORT RBOOL CSharp_HPS_Parasolid_LineTessellationKit_ShowIgnoreCriteria(LineKit* k, BOOL* out_ignore, int* out_ignore_criteria, double* out_minimum_value) { return show(k->ignore_criteria, out_ignore, out_ignore_criteria, out_minimum_value); }
+EXPORT RBOOL CSharp_HPS_Parasolid_LineTessellationKit_ShowMemoryLimit(LineKit* k, BOOL* out_use_memory_limit, uint64_t* out_limit) { return show(k->memory_limit, out_use_memory_limit, out_limit); }
+EXPORT RBOOL CSharp_HPS_Parasolid_LineTessellationKit_ShowTransparentBodies(LineKit* k, BOOL* out_allow_transparency, BOOL* out_transparent_hide, Array<int>** out_force_transparent) { return show(k->transparent_bodies, out_allow_transparency, out_transparent_hide, out_force_transparent); }
+EXPORT RBOOL CSharp_HPS_Parasolid_LineTessellationKit_ShowMissingGeometryFailure(LineKit* k, BOOL* out_fail_on_missing_geometry) { return show(k->missing_geometry_failure, out_fail_on_missing_geometry); }
+EXPORT RBOOL CSharp_HPS_Parasolid_LineTessellationKit_ShowOverlappingBehavior(LineKit* k, int* out_overlapping_behavior, Array<int>** out_indices_one, Array<int>** out_indices_two) { return show(k->overlapping_behavior, out_overlapping_behavior, out_indices_one, out_indices_two); }
+
+// ---- ImportOptionsKit and ExportOptionsKit
+
+enum Format { Text, Binary, NeutralBinary };
+
+struct ImportKit {
+  Opt<int> format;
+  Opt<BOOL> user_fields;
+  Opt<int> attribute_mismatch_behavior, compound_body_behavior;
+  Opt<FacetKit> facet_tessellation;
+  Opt<LineKit> line_tessellation;
+  bool operator==(const ImportKit&) const = default;
+};
+
+static const ImportKit ID = [] {
+  ImportKit d;
+  d.format.emplace(Text);
+  d.user_fields.emplace(0);
+  d.attribute_mismatch_behavior.emplace(0);
+  d.compound_body_behavior.emplace(0);
+  d.facet_tessellation.emplace(FD);
+  d.line_tessellation.emplace(LD);
+  return d;
+}();
+
+KIT(ImportOptionsKit, ImportKit, ID)
+
+EXPORT void CSharp_HPS_Parasolid_ImportOptionsKit_SetFormat(ImportKit* k, int in_format) { set(k->format, ID.format, in_format); }
+EXPORT void CSharp_HPS_Parasolid_ImportOptionsKit_SetUserFields(ImportKit* k, BOOL in_import_user_fields) { set(k->user_fields, ID.user_fields, in_import_user_fields); }
+EXPORT void CSharp_HPS_Parasolid_ImportOptionsKit_SetAttributeMismatchBehavior(ImportKit* k, int in_behavior) { set(k->attribute_mismatch_behavior, ID.attribute_mismatch_behavior, in_behavior); }
+EXPORT void CSharp_HPS_Parasolid_ImportOptionsKit_SetCompoundBodyBehavior(ImportKit* k, int in_behavior) { set(k->compound_body_behavior, ID.compound_body_behavior, in_behavior); }
+EXPORT void CSharp_HPS_Parasolid_ImportOptionsKit_SetFacetTessellation(ImportKit* k, FacetKit* in_facet_tessellation_kit) { guard([&] { set(k->facet_tessellation, ID.facet_tessellation, *need(in_facet_tessellation_kit)); }); }
+EXPORT void CSharp_HPS_Parasolid_ImportOptionsKit_SetLineTessellation(ImportKit* k, LineKit* in_line_tessellation_kit) { guard([&] { set(k->line_tessellation, ID.line_tessellation, *need(in_line_tessellation_kit)); }); }
+EXPORT void CSharp_HPS_Parasolid_ImportOptionsKit_UnsetFormat(ImportKit* k) { k->format.reset(); }
+EXPORT void CSharp_HPS_Parasolid_ImportOptionsKit_UnsetUserFields(ImportKit* k) { k->user_fields.reset(); }
+EXPORT void CSharp_HPS_Parasolid_ImportOptionsKit_UnsetAttributeMismatchBehavior(ImportKit* k) { k->attribute_mismatch_behavior.reset(); }
+EXPORT void CSharp_HPS_Parasolid_ImportOptionsKit_UnsetCompoundBodyBehavior(ImportKit* k) { k->compound_body_behavior.reset(); }
+EXPORT void CSharp_HPS_Parasolid_ImportOptionsKit_UnsetFacetTessellation(ImportKit* k) { k->facet_tessellation.reset(); }
+EXPORT void CSharp_HPS_Parasolid_ImportOptionsKit_UnsetLineTessellation(ImportKit* k) { k->line_tessellation.reset(); }
+EXPORT RBOOL CSharp_HPS_Parasolid_ImportOptionsKit_ShowFormat(ImportKit* k, int* out_format) { return show(k->format, out_format); }
+EXPORT RBOOL CSharp_HPS_Parasolid_ImportOptionsKit_ShowUserFields(ImportKit* k, BOOL* out_user_fields) { return show(k->user_fields, out_user_fields); }
+EXPORT RBOOL CSharp_HPS_Parasolid_ImportOptionsKit_ShowAttributeMismatchBehavior(ImportKit* k, int* out_behavior) { return show(k->attribute_mismatch_behavior, out_behavior); }
+EXPORT RBOOL CSharp_HPS_Parasolid_ImportOptionsKit_ShowCompoundBodyBehavior(ImportKit* k, int* out_behavior) { return show(k->compound_body_behavior, out_behavior); }
+EXPORT RBOOL CSharp_HPS_Parasolid_ImportOptionsKit_ShowFacetTessellation(ImportKit* k, FacetKit* out_facet_tessellation) { return show(k->facet_tessellation, out_facet_tessellation); }
+EXPORT RBOOL CSharp_HPS_Parasolid_ImportOptionsKit_ShowLineTessellation(ImportKit* k, LineKit* out_line_tessellation) { return show(k->line_tessellation, out_line_tessellation); }
+
+struct ExportKit {
+  Opt<int> format;
+  Opt<BOOL> user_fields;
+  bool operator==(const ExportKit&) const = default;
+};
+
+static const ExportKit ED = [] {
+  ExportKit d;
+  d.format.emplace(Text);
+  d.user_fields.emplace(0);
+  return d;
+}();
+
+KIT(ExportOptionsKit, ExportKit, ED)
+
+EXPORT void CSharp_HPS_Parasolid_ExportOptionsKit_SetFormat(ExportKit* k, int in_format) { set(k->format, ED.format, in_format); }
+EXPORT void CSharp_HPS_Parasolid_ExportOptionsKit_SetUserFields(ExportKit* k, BOOL in_export_user_fields) { set(k->user_fields, ED.user_fields, in_export_user_fields); }
+EXPORT void CSharp_HPS_Parasolid_ExportOptionsKit_UnsetFormat(ExportKit* k) { k->format.reset(); }
+EXPORT void CSharp_HPS_Parasolid_ExportOptionsKit_UnsetUserFields(ExportKit* k) { k->user_fields.reset(); }
+EXPORT RBOOL CSharp_HPS_Parasolid_ExportOptionsKit_ShowFormat(ExportKit* k, int* out_format) { return show(k->format, out_format); }
+EXPORT RBOOL CSharp_HPS_Parasolid_ExportOptionsKit_ShowUserFields(ExportKit* k, BOOL* out_user_fields) { return show(k->user_fields, out_user_fields); }

@@ -5,6 +5,7 @@
 // holds one component an entity tag, and a Parasolid file is a header line naming its format and
 // the model's tags; no geometry is made or rendered.
 
+#include <algorithm>
 #include <chrono>
 #include <cstdint>
 #include <filesystem>
@@ -517,3 +518,207 @@ EXPORT void CSharp_HPS_Parasolid_ExportOptionsKit_UnsetFormat(ExportKit* k) { k-
 EXPORT void CSharp_HPS_Parasolid_ExportOptionsKit_UnsetUserFields(ExportKit* k) { k->user_fields.reset(); }
 EXPORT RBOOL CSharp_HPS_Parasolid_ExportOptionsKit_ShowFormat(ExportKit* k, int* out_format) { return show(k->format, out_format); }
 EXPORT RBOOL CSharp_HPS_Parasolid_ExportOptionsKit_ShowUserFields(ExportKit* k, BOOL* out_user_fields) { return show(k->user_fields, out_user_fields); }
+
+// ---- CAD models and components: every handle is a Ref to a shared node, so that copies,
+// conversions and lookups reach the same component.
+
+enum ComponentType { ParasolidModelFile, ParasolidTopoBody };
+struct HpsModel {};
+
+struct Node {
+  bool is_model = false;
+  int type = ParasolidModelFile, entity = 0;
+  std::weak_ptr<Node> owner, model;
+  std::vector<std::shared_ptr<Node>> components; // a model's, in the order they were added
+  std::shared_ptr<HpsModel> hps_model;
+  FacetKit facet; // the options of the last tessellation
+  LineKit line;
+};
+
+struct Ref { std::shared_ptr<Node> node; };
+
+static std::shared_ptr<Node> node_of(Ref* ref) {
+  if (!need(ref)->node)
+    raise(InvalidObject, "The component or model is empty.");
+  return ref->node;
+}
+
+// The node of the given kind behind a handle, or none.
+static Ref* convert(Ref* that, bool is_model) { return new Ref{ that && that->node && that->node->is_model == is_model ? that->node : nullptr }; }
+
+static std::shared_ptr<Node> new_model() {
+  auto model = std::make_shared<Node>();
+  model->is_model = true;
+  return model;
+}
+
+static std::shared_ptr<Node> add(const std::shared_ptr<Node>& owner, int type, int entity) {
+  auto model = owner->is_model ? owner : owner->model.lock();
+  if (!model)
+    raise(InvalidObject, "The component's CAD model is gone.");
+  auto component = std::make_shared<Node>();
+  component->type = type;
+  component->entity = entity;
+  component->owner = owner;
+  component->model = model;
+  model->components.push_back(component);
+  return component;
+}
+
+static void tessellate(const std::shared_ptr<Node>& node, FacetKit* facet, LineKit* line) {
+  node->facet = *need(facet);
+  node->line = *need(line);
+  for (auto& component : node->components)
+    tessellate(component, facet, line);
+}
+
+static std::shared_ptr<Node> add_entity(const std::shared_ptr<Node>& owner, int entity, FacetKit* facet, LineKit* line) {
+  if (entity == 0)
+    raise(InvalidSpecification, "The null tag is no Parasolid entity.");
+  auto component = add(owner, ParasolidTopoBody, entity);
+  tessellate(component, facet, line);
+  return component;
+}
+
+EXPORT RBOOL CSharp_HPS_Component_Empty(Ref* r) { return !r->node; }
+EXPORT void CSharp_HPS_Component_delete(Ref* r) { delete r; }
+EXPORT std::shared_ptr<HpsModel>* CSharp_HPS_Model_Model() { return new std::shared_ptr<HpsModel>(std::make_shared<HpsModel>()); }
+EXPORT void CSharp_HPS_Model_delete(std::shared_ptr<HpsModel>* m) { delete m; }
+
+EXPORT Ref* CSharp_HPS_Parasolid_Component_Component_0() { return new Ref(); }
+EXPORT Ref* CSharp_HPS_Parasolid_Component_Component_1(Ref* in_that) { return convert(in_that, false); }
+EXPORT Ref* CSharp_HPS_Parasolid_Component_Component_2(Ref* in_that) { return convert(in_that, false); }
+EXPORT int CSharp_HPS_Parasolid_Component_ObjectType(Ref*) { return ParasolidComponent; }
+EXPORT int CSharp_HPS_Parasolid_Component_GetParasolidEntity(Ref* r) { return r->node ? r->node->entity : 0; }
+EXPORT void CSharp_HPS_Parasolid_Component_Tessellate(Ref* r, FacetKit* in_facet_options, LineKit* in_line_options) { guard([&] { tessellate(node_of(r), in_facet_options, in_line_options); }); }
+EXPORT void CSharp_HPS_Parasolid_Component_delete(Ref* r) { delete r; }
+
+EXPORT Ref* CSharp_HPS_Parasolid_CADModel_CADModel_0() { return new Ref(); }
+EXPORT Ref* CSharp_HPS_Parasolid_CADModel_CADModel_1(Ref* in_that) { return convert(in_that, true); }
+EXPORT Ref* CSharp_HPS_Parasolid_CADModel_CADModel_2(Ref* in_that) { return convert(in_that, true); }
+EXPORT Ref* CSharp_HPS_Parasolid_CADModel_CADModel_3(Ref* in_that) { return convert(in_that, true); }
+EXPORT int CSharp_HPS_Parasolid_CADModel_ObjectType(Ref*) { return ParasolidCADModel; }
+
+EXPORT Ref* CSharp_HPS_Parasolid_CADModel_GetComponentFromEntity(Ref* r, int in_entity) {
+  return guard([&] {
+    for (auto& component : node_of(r)->components)
+      if (component->entity == in_entity)
+        return new Ref{ component };
+    return new Ref();
+  });
+}
+
+EXPORT Ref* CSharp_HPS_Parasolid_CADModel_AddEntity_0(Ref* r, int in_entity_to_add, FacetKit* in_facet_tessellation, LineKit* in_line_tessellation, Ref* in_owner) {
+  return guard([&] { node_of(r); return new Ref{ add_entity(node_of(in_owner), in_entity_to_add, in_facet_tessellation, in_line_tessellation) }; });
+}
+
+EXPORT Ref* CSharp_HPS_Parasolid_CADModel_AddEntity_1(Ref* r, int in_entity_to_add, FacetKit* in_facet_tessellation, LineKit* in_line_tessellation) {
+  return guard([&] { return new Ref{ add_entity(node_of(r), in_entity_to_add, in_facet_tessellation, in_line_tessellation) }; });
+}
+
+EXPORT void CSharp_HPS_Parasolid_CADModel_Tessellate(Ref* r, FacetKit* in_facet_options, LineKit* in_line_options) { guard([&] { tessellate(node_of(r), in_facet_options, in_line_options); }); }
+EXPORT void CSharp_HPS_Parasolid_CADModel_delete(Ref* r) { delete r; }
+
+EXPORT Ref* CSharp_HPS_Parasolid_Factory_CreateComponent_0(Ref* in_owner, int in_type, int in_entity) { return guard([&] { return new Ref{ add(node_of(in_owner), in_type, in_entity) }; }); }
+EXPORT Ref* CSharp_HPS_Parasolid_Factory_CreateComponent_1(Ref* in_owner, int in_type) { return CSharp_HPS_Parasolid_Factory_CreateComponent_0(in_owner, in_type, 0); }
+
+EXPORT Ref* CSharp_HPS_Parasolid_Factory_CreateCADModel_0(std::shared_ptr<HpsModel>* in_model) {
+  return guard([&] {
+    auto model = new_model();
+    model->hps_model = *need(in_model);
+    return new Ref{ model };
+  });
+}
+
+EXPORT Ref* CSharp_HPS_Parasolid_Factory_CreateCADModel_1() { return new Ref{ new_model() }; }
+
+// ---- imports and files
+
+struct Import {
+  std::shared_ptr<Node> model;
+  double import_time = 0, parse_time = 0; // milliseconds
+};
+
+struct Notifier { std::shared_ptr<Import> import; };
+
+typedef std::chrono::steady_clock Clock;
+static double milliseconds_since(Clock::time_point start) { return std::chrono::duration<double, std::milli>(Clock::now() - start).count(); }
+
+static std::shared_ptr<Import> import_of(Notifier* n) {
+  if (!need(n)->import)
+    raise(InvalidObject, "The notifier holds no import.");
+  return n->import;
+}
+
+EXPORT Notifier* CSharp_HPS_Parasolid_ImportNotifier_ImportNotifier_0() { return new Notifier(); }
+EXPORT Notifier* CSharp_HPS_Parasolid_ImportNotifier_ImportNotifier_1(Notifier* in_that) { return new Notifier{ in_that ? in_that->import : nullptr }; }
+EXPORT Notifier* CSharp_HPS_Parasolid_ImportNotifier_ImportNotifier_2(Notifier* in_that) { return CSharp_HPS_Parasolid_ImportNotifier_ImportNotifier_1(in_that); }
+EXPORT int CSharp_HPS_Parasolid_ImportNotifier_ObjectType(Notifier*) { return ParasolidImportNotifier; }
+EXPORT void CSharp_HPS_Parasolid_ImportNotifier_Assign(Notifier* n, Notifier* in_that) { guard([&] { *n = *need(in_that); }); }
+EXPORT Ref* CSharp_HPS_Parasolid_ImportNotifier_GetCADModel(Notifier* n) { return guard([&] { return new Ref{ import_of(n)->model }; }); }
+EXPORT double CSharp_HPS_Parasolid_ImportNotifier_GetImportTime(Notifier* n) { return guard([&] { return import_of(n)->import_time; }); }
+EXPORT double CSharp_HPS_Parasolid_ImportNotifier_GetParseTime(Notifier* n) { return guard([&] { return import_of(n)->parse_time; }); }
+EXPORT void CSharp_HPS_Parasolid_ImportNotifier_delete(Notifier* n) { delete n; }
+
+static Notifier* import(const Ints& parts, FacetKit* facet, LineKit* line, Clock::time_point start, double parse_time) {
+  auto model = new_model();
+  for (int part : parts)
+    add_entity(model, part, facet, line);
+  tessellate(model, facet, line);
+  return new Notifier{ std::make_shared<Import>(Import{ model, milliseconds_since(start), parse_time }) };
+}
+
+EXPORT Notifier* CSharp_HPS_Parasolid_File_Import_1(const int* in_parts, int in_parts_length, FacetKit* in_facet_options, LineKit* in_line_options) {
+  return guard([&] { return import(items(in_parts, in_parts_length), in_facet_options, in_line_options, Clock::now(), 0); });
+}
+
+// A file: a header line naming its format, then the tags, one a line (Text) or each a 32-bit integer,
+// little-endian (Binary) or big-endian (NeutralBinary).
+static const char* const headers[] = { "PARASOLID Text", "PARASOLID Binary", "PARASOLID NeutralBinary" };
+
+EXPORT void CSharp_HPS_Parasolid_File_Export(Ref* in_cad_model, const char16_t* in_file_name, ExportKit* in_options) {
+  guard([&] {
+    auto model = node_of(in_cad_model);
+    int format = std::get<0>(need(in_options)->format.value_or(*ED.format));
+    std::ofstream out(std::filesystem::path(in_file_name), std::ios::binary);
+    if (!out)
+      raise(IO, "The file can't be opened for writing.", UnableToOpenFile);
+    out << headers[format] << '\n';
+    for (auto& component : model->components) {
+      if (component->entity == 0)
+        continue;
+      uint32_t tag = component->entity;
+      if (format == Text)
+        out << component->entity << '\n';
+      for (int i = 0; format != Text && i < 4; i++)
+        out.put(char(tag >> 8 * (format == Binary ? i : 3 - i)));
+    }
+  });
+}
+
+EXPORT Notifier* CSharp_HPS_Parasolid_File_Import_0(const char16_t* in_file_name, ImportKit* in_options) {
+  return guard([&] {
+    auto start = Clock::now();
+    ImportKit& options = *need(in_options);
+    std::ifstream in(std::filesystem::path(in_file_name), std::ios::binary);
+    if (!in)
+      raise(IO, "The file was not found.", FileNotFound);
+    std::string header;
+    std::getline(in, header);
+    int format = int(std::find(std::begin(headers), std::end(headers), header) - std::begin(headers));
+    if (format == int(std::size(headers)) || (options.format && std::get<0>(*options.format) != format))
+      raise(IO, "The file is in no Parasolid format, or not in the one that the options ask for.", UnsupportedFormat);
+    Ints parts;
+    if (format == Text)
+      parts.assign(std::istream_iterator<int>(in), std::istream_iterator<int>());
+    for (unsigned char b[4]; format != Text && in.read((char*)b, 4);) {
+      uint32_t tag = 0;
+      for (int i = 0; i < 4; i++)
+        tag |= uint32_t(b[i]) << 8 * (format == Binary ? i : 3 - i);
+      parts.push_back(int(tag));
+    }
+    FacetKit facet = std::get<0>(options.facet_tessellation.value_or(std::tuple<FacetKit>()));
+    LineKit line = std::get<0>(options.line_tessellation.value_or(std::tuple<LineKit>()));
+    return import(parts, &facet, &line, start, milliseconds_since(start));
+  });
+}

@@ -6,16 +6,17 @@ using System.Collections.Generic;
 var format = HPS.Parasolid.Format.Text;
 var parts = new List<int>();
 string file = null;
+var usage = false;
 for (int i = 0; i < args.Length; i++)
 {
     if (args[i] == "--format")
-        format = Enum.Parse<HPS.Parasolid.Format>(args[++i]);
+        usage |= ++i == args.Length || !Enum.TryParse(args[i], out format);
     else if (int.TryParse(args[i], out int tag))
         parts.Add(tag);
     else
         file = args[i];
 }
-if (parts.Count == 0 || file == null)
+if (usage || parts.Count == 0 || file == null)
 {
     Console.Error.WriteLine("usage: example [--format Text|Binary|NeutralBinary] TAG... FILE");
     return 2;
@@ -25,12 +26,15 @@ try
 {
     var facet = HPS.Parasolid.FacetTessellationKit.GetDefault();
     var line = HPS.Parasolid.LineTessellationKit.GetDefault();
-    var model = HPS.Parasolid.File.Import(parts.ToArray(), facet, line).GetCADModel();
+    var partsNotifier = HPS.Parasolid.File.Import(parts.ToArray(), facet, line);
+    partsNotifier.Wait();
+    var model = partsNotifier.GetCADModel();
     model.Tessellate(facet, line);
     HPS.Parasolid.File.Export(model, file, new HPS.Parasolid.ExportOptionsKit().SetFormat(format));
 
     var options = new HPS.Parasolid.ImportOptionsKit().SetFormat(format).SetFacetTessellation(facet).SetLineTessellation(line);
     var notifier = HPS.Parasolid.File.Import(file, options);
+    notifier.Wait();
     var imported = notifier.GetCADModel();
     foreach (int tag in parts)
     {

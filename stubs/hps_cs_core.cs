@@ -1,6 +1,6 @@
 // Stand-in for the HOOPS Visualize core (the managed HPS types of hps_cs_core), which can't be had
-// here. It holds only what the Parasolid sprocket's wrappers call, written from those calls; it is
-// not the real SDK. Its native side is the native stand-in hps_sprk_parasolid (stubs/).
+// here. It holds only what the Parasolid sprocket's wrappers and the example call, written from those
+// calls; it is not the real SDK. Its native side is the native stand-in hps_sprk_parasolid (stubs/).
 
 namespace HPS {
   public enum Type {
@@ -169,6 +169,10 @@ namespace HPS {
 
   public class IONotifier : HPS.Sprocket {
     internal IONotifier(System.IntPtr cPtr, bool cMemoryOwn): base(cPtr, cMemoryOwn) {
+    }
+
+    // Waits until the import is done. The native stand-in imports before File.Import returns, so it is done already.
+    public void Wait() {
     }
   }
 

@@ -171,7 +171,8 @@ namespace HPS {
     internal IONotifier(System.IntPtr cPtr, bool cMemoryOwn): base(cPtr, cMemoryOwn) {
     }
 
-    // Waits until the import is done. The native stand-in imports before File.Import returns, so it is done already.
+    // Waits until the import is done. The native stand-in imports before File.Import returns, so it
+    // is done already.
     public void Wait() {
     }
   }
